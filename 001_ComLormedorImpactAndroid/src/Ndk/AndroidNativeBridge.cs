@@ -7,7 +7,7 @@ namespace Com.Lormedor.Impact.Android.Ndk {
 
   // Metadata.xml XPath class reference: path="/api/package[@name='com.lormedor.impact.android.ndk']/class[@name='AndroidNativeBridge']"
   [global::Android.Runtime.Register ("com/lormedor/impact/android/ndk/AndroidNativeBridge", DoNotGenerateAcw=true)]
-  public class AndroidNativeBridge : global::Java.Lang.Object, global::Com.Lormedor.Impact.Android.Ndk.ILormedorImpactListener {
+  public class AndroidNativeBridge : global::Java.Lang.Object, global::Com.Lormedor.Impact.Android.ILormedorImpactListener {
     internal static IntPtr java_class_handle;
     internal static IntPtr class_ref {
       get {

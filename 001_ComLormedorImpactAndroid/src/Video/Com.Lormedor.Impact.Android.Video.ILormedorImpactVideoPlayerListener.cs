@@ -22,7 +22,7 @@ namespace Com.Lormedor.Impact.Android.Video
 		/// Wraps a Java handle as the listener interface, reusing any managed peer already
 		/// registered for that handle.
 		/// </summary>
-		public static new Com.Lormedor.Impact.Android.Video.ILormedorImpactVideoPlayerListener GetObject (System.IntPtr handle, Android.Runtime.JniHandleOwnership transfer)
+		public static new Com.Lormedor.Impact.Android.Video.ILormedorImpactVideoPlayerListener GetObject (System.IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
 		{
 			return global::Java.Lang.Object.GetObject<Com.Lormedor.Impact.Android.Video.ILormedorImpactVideoPlayerListener> (handle, transfer);
 		}

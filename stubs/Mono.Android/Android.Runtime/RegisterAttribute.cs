@@ -1,0 +1,76 @@
+// Stand-in for Mono.Android's Android.Runtime basics: RegisterAttribute, JniHandleOwnership,
+// IJavaObject, JValue and JNINativeWrapper, in the shapes of the real API.
+using System;
+using System.Runtime.InteropServices;
+
+namespace Android.Runtime {
+
+	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Constructor | AttributeTargets.Field | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Property, AllowMultiple = false)]
+	public sealed class RegisterAttribute : Attribute {
+
+		public RegisterAttribute (string name)
+		{
+			Name = name;
+		}
+
+		public RegisterAttribute (string name, string signature, string connector)
+			: this (name)
+		{
+			Signature = signature;
+			Connector = connector;
+		}
+
+		public string Name { get; }
+		public string Signature { get; set; }
+		public string Connector { get; set; }
+		public bool DoNotGenerateAcw { get; set; }
+		public int ApiSince { get; set; }
+	}
+
+	public enum JniHandleOwnership {
+		DoNotTransfer = 0,
+		TransferLocalRef = 1,
+		TransferGlobalRef = 2,
+	}
+
+	public interface IJavaObject : IDisposable {
+		IntPtr Handle { get; }
+	}
+
+	[StructLayout (LayoutKind.Explicit)]
+	public struct JValue {
+		[FieldOffset (0)] internal bool z;
+		[FieldOffset (0)] internal sbyte b;
+		[FieldOffset (0)] internal char c;
+		[FieldOffset (0)] internal short s;
+		[FieldOffset (0)] internal int i;
+		[FieldOffset (0)] internal long j;
+		[FieldOffset (0)] internal float f;
+		[FieldOffset (0)] internal double d;
+		[FieldOffset (0)] internal IntPtr l;
+
+		public static JValue Zero = new JValue (IntPtr.Zero);
+
+		public JValue (bool value) : this () { z = value; }
+		public JValue (sbyte value) : this () { b = value; }
+		public JValue (char value) : this () { c = value; }
+		public JValue (short value) : this () { s = value; }
+		public JValue (int value) : this () { i = value; }
+		public JValue (long value) : this () { j = value; }
+		public JValue (float value) : this () { f = value; }
+		public JValue (double value) : this () { d = value; }
+		public JValue (IntPtr value) : this () { l = value; }
+		public JValue (IJavaObject value) : this () { l = value == null ? IntPtr.Zero : value.Handle; }
+	}
+
+	public static class JNINativeWrapper {
+
+		// Java calls the delegate directly here: there is no native frame to guard.
+		public static Delegate CreateDelegate (Delegate dlg)
+		{
+			if (dlg == null)
+				throw new ArgumentNullException (nameof (dlg));
+			return dlg;
+		}
+	}
+}

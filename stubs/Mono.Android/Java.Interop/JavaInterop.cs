@@ -1,0 +1,76 @@
+// Stand-in for Mono.Android's Java.Interop helpers that the bindings call: EventHelper,
+// JavaObjectExtensions and TypeManager.
+using System;
+using System.Collections.Generic;
+using Android.Runtime;
+
+namespace Java.Interop {
+
+	public static class EventHelper {
+
+		/// <summary>The first handler creates the implementor and hands it to the setter; the rest join it.</summary>
+		public static void AddEventHandler<TInterface, TImplementor> (ref WeakReference implementor, Func<TImplementor> creator, Action<TInterface> setListener, Action<TImplementor> add)
+			where TImplementor : Java.Lang.Object, TInterface
+		{
+			TImplementor impl = implementor?.Target as TImplementor;
+			if (impl == null || impl.Handle == IntPtr.Zero) {
+				impl = creator ();
+				implementor = new WeakReference (impl, true);
+				setListener (impl);
+			}
+			add (impl);
+		}
+
+		/// <summary>Removing the last handler of every event hands null to the setter.</summary>
+		public static void RemoveEventHandler<TInterface, TImplementor> (ref WeakReference implementor, Func<TImplementor, bool> empty, Action<TInterface> unsetListener, Action<TImplementor> remove)
+			where TImplementor : Java.Lang.Object, TInterface
+		{
+			TImplementor impl = implementor?.Target as TImplementor;
+			if (impl == null)
+				return;
+			remove (impl);
+			if (empty (impl)) {
+				unsetListener (impl);
+				implementor = null;
+				impl.Dispose ();
+			}
+		}
+	}
+
+	public static class JavaObjectExtensions {
+
+		public static JavaList<T> ToInteroperableCollection<T> (this IList<T> instance)
+		{
+			return instance == null ? null : instance as JavaList<T> ?? new JavaList<T> (instance);
+		}
+
+		public static JavaDictionary<K, V> ToInteroperableCollection<K, V> (this IDictionary<K, V> instance)
+		{
+			return instance == null ? null : instance as JavaDictionary<K, V> ?? new JavaDictionary<K, V> (instance);
+		}
+	}
+
+	public static class TypeManager {
+
+		static readonly Dictionary<string, Converter<string, Type>[]> packages = new Dictionary<string, Converter<string, Type>[]> ();
+
+		public static void RegisterPackages (string [] packages, Converter<string, Type> [] lookups)
+		{
+			if (packages == null || lookups == null || packages.Length != lookups.Length)
+				throw new ArgumentException ("Each package needs one lookup.");
+			lock (TypeManager.packages)
+				for (int i = 0; i < packages.Length; i++)
+					TypeManager.packages [packages [i]] = new [] { lookups [i] };
+		}
+
+		/// <summary>The managed type name mapped to javaType in "javaType:ManagedType" entries, or null.</summary>
+		public static string LookupTypeMapping (string [] mappings, string javaType)
+		{
+			string prefix = javaType + ":";
+			foreach (var m in mappings)
+				if (m.StartsWith (prefix, StringComparison.Ordinal))
+					return m.Substring (prefix.Length);
+			return null;
+		}
+	}
+}
