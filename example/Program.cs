@@ -1,5 +1,6 @@
 // The host's part: starts an Activity on the stand-in and uses each library through its binding.
 using System;
+using Com.Lormedor.Impact.Android;
 
 namespace Example {
 
@@ -9,6 +10,25 @@ namespace Example {
 		{
 			var activity = new Android.App.Activity ();
 			Console.WriteLine ("Activity created through the stand-in: " + activity);
+
+			// The ad library: start it for a game, learn whether ads are ready, pick a reward, show an ad.
+			LormedorImpact.SetTestMode (true);
+			var impact = new LormedorImpact (activity, "16421");
+			impact.CampaignsAvailable += (s, e) => Console.WriteLine ("ads: campaigns available");
+			impact.CampaignsFetchFailed += (s, e) => Console.WriteLine ("ads: campaigns fetch failed");
+			impact.ImpactOpen += (s, e) => Console.WriteLine ("ads: opened");
+			impact.VideoStarted += (s, e) => Console.WriteLine ("ads: video started");
+			impact.VideoCompleted += (s, e) => Console.WriteLine ("ads: video completed, reward " + e.P0 + (e.P1 ? " (skipped)" : ""));
+			impact.ImpactClose += (s, e) => Console.WriteLine ("ads: closed");
+			Console.WriteLine ("ads: SDK " + LormedorImpact.SDKVersion + ", ready to show: " + impact.CanShowImpact ());
+			Console.WriteLine ("ads: reward keys " + string.Join (", ", impact.RewardItemKeys) + ", default " + impact.DefaultRewardItemKey);
+			foreach (var key in impact.RewardItemKeys) {
+				var details = impact.GetRewardItemDetailsWithKey (key);
+				Console.WriteLine ("ads:   " + key + ": " + details [LormedorImpact.LormedorImpactRewarditemNameKey] + ", " + details [LormedorImpact.LormedorImpactRewarditemPictureKey]);
+			}
+			Console.WriteLine ("ads: select reward gems: " + impact.SetRewardItemKey ("gems") + ", current " + impact.CurrentRewardItemKey);
+			Console.WriteLine ("ads: show: " + impact.ShowImpact ());
+			Console.WriteLine ("ads: hide: " + impact.HideImpact ());
 		}
 	}
 }

@@ -155,7 +155,7 @@ namespace Android.Media {
 
 		protected MediaPlayer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		[Register ("android/media/MediaPlayer$OnCompletionListener", "", "Android.Media.MediaPlayer/IOnCompletionListenerInvoker")]
+		[Register ("android/media/MediaPlayer$OnCompletionListener", "", "Android.Media.MediaPlayer+IOnCompletionListenerInvoker")]
 		public partial interface IOnCompletionListener : IJavaObject {
 			[Register ("onCompletion", "(Landroid/media/MediaPlayer;)V", "GetOnCompletion_Landroid_media_MediaPlayer_Handler:Android.Media.MediaPlayer+IOnCompletionListenerInvoker, Mono.Android")]
 			void OnCompletion (MediaPlayer mp);

@@ -8,17 +8,22 @@ namespace Java.Interop {
 
 	public static class EventHelper {
 
-		/// <summary>The first handler creates the implementor and hands it to the setter; the rest join it.</summary>
+		/// <summary>
+		/// The first handler creates the implementor and hands it to the setter, already holding
+		/// that handler, so that a callback made from within the setter reaches it; the rest join it.
+		/// </summary>
 		public static void AddEventHandler<TInterface, TImplementor> (ref WeakReference implementor, Func<TImplementor> creator, Action<TInterface> setListener, Action<TImplementor> add)
 			where TImplementor : Java.Lang.Object, TInterface
 		{
 			TImplementor impl = implementor?.Target as TImplementor;
-			if (impl == null || impl.Handle == IntPtr.Zero) {
-				impl = creator ();
-				implementor = new WeakReference (impl, true);
-				setListener (impl);
+			if (impl != null && impl.Handle != IntPtr.Zero) {
+				add (impl);
+				return;
 			}
+			impl = creator ();
+			implementor = new WeakReference (impl, true);
 			add (impl);
+			setListener (impl);
 		}
 
 		/// <summary>Removing the last handler of every event hands null to the setter.</summary>

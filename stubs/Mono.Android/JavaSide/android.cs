@@ -158,3 +158,104 @@ namespace android.util {
 		int getAttributeCount ();
 	}
 }
+
+namespace android.view {
+
+	public class View {
+		readonly android.content.Context context;
+		int visibility;
+
+		public const int VISIBLE = 0;
+		public const int GONE = 8;
+
+		public View (android.content.Context context) { this.context = context; }
+		public View (android.content.Context context, android.util.AttributeSet attrs) : this (context) {}
+		public View (android.content.Context context, android.util.AttributeSet attrs, int defStyle) : this (context) {}
+
+		public virtual android.content.Context getContext () => context;
+		public virtual void setVisibility (int visibility) => this.visibility = visibility;
+		public virtual int getVisibility () => visibility;
+	}
+
+	public abstract class ViewGroup : View {
+		readonly System.Collections.Generic.List<View> children = new System.Collections.Generic.List<View> ();
+
+		protected ViewGroup (android.content.Context context) : base (context) {}
+		protected ViewGroup (android.content.Context context, android.util.AttributeSet attrs) : base (context, attrs) {}
+		protected ViewGroup (android.content.Context context, android.util.AttributeSet attrs, int defStyle) : base (context, attrs, defStyle) {}
+
+		public virtual void addView (View child) { if (!children.Contains (child)) children.Add (child); }
+		public virtual void removeView (View child) => children.Remove (child);
+		public virtual int getChildCount () => children.Count;
+	}
+}
+
+namespace android.widget {
+
+	public class RelativeLayout : android.view.ViewGroup {
+		public RelativeLayout (android.content.Context context) : base (context) {}
+		public RelativeLayout (android.content.Context context, android.util.AttributeSet attrs) : base (context, attrs) {}
+		public RelativeLayout (android.content.Context context, android.util.AttributeSet attrs, int defStyle) : base (context, attrs, defStyle) {}
+	}
+
+	public class LinearLayout : android.view.ViewGroup {
+		public LinearLayout (android.content.Context context) : base (context) {}
+		public LinearLayout (android.content.Context context, android.util.AttributeSet attrs) : base (context, attrs) {}
+	}
+
+	public class ImageView : android.view.View {
+		android.graphics.Bitmap bitmap;
+
+		public ImageView (android.content.Context context) : base (context) {}
+		public ImageView (android.content.Context context, android.util.AttributeSet attrs) : base (context, attrs) {}
+		public ImageView (android.content.Context context, android.util.AttributeSet attrs, int defStyle) : base (context, attrs, defStyle) {}
+
+		public virtual void setImageBitmap (android.graphics.Bitmap bm) => bitmap = bm;
+		public virtual android.graphics.Bitmap getImageBitmap () => bitmap;
+	}
+
+	public class ImageButton : ImageView {
+		public ImageButton (android.content.Context context) : base (context) {}
+		public ImageButton (android.content.Context context, android.util.AttributeSet attrs) : base (context, attrs) {}
+		public ImageButton (android.content.Context context, android.util.AttributeSet attrs, int defStyle) : base (context, attrs, defStyle) {}
+	}
+}
+
+namespace android.media {
+
+	/// <summary>Holds what it is told to play; there is no sound or picture.</summary>
+	public class MediaPlayer {
+		OnCompletionListener completion;
+
+		public interface OnCompletionListener {
+			void onCompletion (MediaPlayer mp);
+		}
+
+		public virtual void setOnCompletionListener (OnCompletionListener listener) => completion = listener;
+
+		/// <summary>Plays to the end at once.</summary>
+		public virtual void start () => completion?.onCompletion (this);
+	}
+}
+
+namespace android.graphics {
+
+	/// <summary>A picture's size and pixels; nothing draws it.</summary>
+	public sealed class Bitmap {
+		readonly int [] pixels;
+
+		internal Bitmap (int width, int height, int [] pixels)
+		{
+			Width = width;
+			Height = height;
+			this.pixels = pixels;
+		}
+
+		public int Width { get; }
+		public int Height { get; }
+		public int getWidth () => Width;
+		public int getHeight () => Height;
+		public int getPixel (int x, int y) => pixels [y * Width + x];
+		public static Bitmap createBitmap (int width, int height) => new Bitmap (width, height, new int [width * height]);
+	}
+}
