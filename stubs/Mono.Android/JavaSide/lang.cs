@@ -44,6 +44,7 @@ namespace java.lang {
 	public class IllegalStateException : RuntimeException {
 		public IllegalStateException () {}
 		public IllegalStateException (string message) : base (message) {}
+		public IllegalStateException (string message, Throwable cause) : base (message, cause) {}
 	}
 
 	public class NullPointerException : RuntimeException {
