@@ -1,5 +1,8 @@
 // The host's part: starts an Activity on the stand-in and uses each library through its binding.
 using System;
+using System.IO;
+using Com.Braintree.Org.Bouncycastle.Asn1;
+using Com.Braintree.Org.Bouncycastle.Util.Encoders;
 using Com.Lormedor.Impact.Android;
 
 namespace Example {
@@ -29,6 +32,21 @@ namespace Example {
 			Console.WriteLine ("ads: select reward gems: " + impact.SetRewardItemKey ("gems") + ", current " + impact.CurrentRewardItemKey);
 			Console.WriteLine ("ads: show: " + impact.ShowImpact ());
 			Console.WriteLine ("ads: hide: " + impact.HideImpact ());
+
+			// The ASN.1 library: encode a small sequence, print it in hex, parse it back.
+			var v = new ASN1EncodableVector ();
+			v.Add (new DERInteger (5));
+			v.Add (new DERPrintableString ("Hi"));
+			v.Add (new DERObjectIdentifier ("1.2.840.113549"));
+			v.Add (new DERTaggedObject (false, 0, new DEROctetString (new byte [] { 1, 2 })));
+			var der = new MemoryStream ();
+			new DEROutputStream (der).WriteObject (new DERSequence (v));
+			var hex = new MemoryStream ();
+			new HexEncoder ().Encode (der.ToArray (), 0, (int) der.Length, hex);
+			Console.WriteLine ("asn1: DER " + System.Text.Encoding.ASCII.GetString (hex.ToArray ()));
+			var parsed = (IASN1SequenceParser) new ASN1StreamParser (der.ToArray ()).ReadObject ();
+			for (var item = parsed.ReadObject (); item != null; item = parsed.ReadObject ())
+				Console.WriteLine ("asn1:   " + item.DERObject.GetType ().Name + " " + item.DERObject);
 		}
 	}
 }

@@ -179,7 +179,16 @@ namespace com.braintree.org.bouncycastle.asn1 {
 	public class BERConstructedOctetString : DEROctetString {
 		readonly Bc.BerOctetString ber;
 
-		public BERConstructedOctetString (byte [] @string) : base (@string) { ber = new Bc.BerOctetString (@string); }
+		/// <summary>The octets in pieces of at most a thousand, each a piece of the BER encoding.</summary>
+		public BERConstructedOctetString (byte [] @string) : base (@string)
+		{
+			var pieces = new List<Bc.Asn1OctetString> ();
+			for (int i = 0; i < @string.Length; i += MAX_LENGTH)
+				pieces.Add (new Bc.DerOctetString (@string.Skip (i).Take (MAX_LENGTH).ToArray ()));
+			ber = new Bc.BerOctetString (pieces.ToArray ());
+		}
+
+		const int MAX_LENGTH = 1000;
 
 		public BERConstructedOctetString (java.util.Vector octs) : this (Pieces (octs)) {}
 

@@ -269,7 +269,27 @@ namespace Java.Math {
 
 	[Register ("java/math/BigInteger", DoNotGenerateAcw=true)]
 	public partial class BigInteger : Java.Lang.Number {
+
+		static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get { return JNIEnv.FindClass ("java/math/BigInteger", ref java_class_handle); }
+		}
+
 		protected BigInteger (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static IntPtr id_ctor_Ljava_lang_String_;
+		[Register (".ctor", "(Ljava/lang/String;)V", "")]
+		public BigInteger (string val) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (id_ctor_Ljava_lang_String_ == IntPtr.Zero)
+				id_ctor_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Ljava/lang/String;)V");
+			IntPtr native_val = JNIEnv.NewString (val);
+			try {
+				SetHandle (JNIEnv.NewObject (class_ref, id_ctor_Ljava_lang_String_, new JValue (native_val)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_val);
+			}
+		}
 	}
 }
 
