@@ -45,8 +45,10 @@ namespace Example {
 			new HexEncoder ().Encode (der.ToArray (), 0, (int) der.Length, hex);
 			Console.WriteLine ("asn1: DER " + System.Text.Encoding.ASCII.GetString (hex.ToArray ()));
 			var parsed = (IASN1SequenceParser) new ASN1StreamParser (der.ToArray ()).ReadObject ();
-			for (var item = parsed.ReadObject (); item != null; item = parsed.ReadObject ())
-				Console.WriteLine ("asn1:   " + item.DERObject.GetType ().Name + " " + item.DERObject);
+			for (var item = parsed.ReadObject (); item != null; item = parsed.ReadObject ()) {
+				var value = item.DERObject;
+				Console.WriteLine ("asn1:   " + value.GetType ().Name + " " + value);
+			}
 		}
 	}
 }
