@@ -7,6 +7,16 @@ using Com.Lormedor.Impact.Android;
 
 namespace Example {
 
+	/// <summary>The app's own payment screen: it hears how each payment was answered.</summary>
+	class Shop : MP.PaymentActivity {
+
+		public void Buy (MP.PaymentRequest request) => MakePayment (request);
+
+		protected override void OnPaymentSuccess (MP.PaymentResponse p0) => Console.WriteLine ("billing: OnPaymentSuccess " + p0);
+		protected override void OnPaymentFailed (MP.PaymentResponse p0) => Console.WriteLine ("billing: OnPaymentFailed " + p0);
+		protected override void OnPaymentPending (MP.PaymentResponse p0) => Console.WriteLine ("billing: OnPaymentPending " + p0);
+	}
+
 	static class Program {
 
 		static void Main ()
@@ -49,6 +59,21 @@ namespace Example {
 				var value = item.DERObject;
 				Console.WriteLine ("asn1:   " + value.GetType ().Name + " " + value);
 			}
+
+			// The billing library: build a payment request and pay it from the app's payment screen.
+			var payment = new MP.PaymentRequest.PaymentRequestBuilder ()
+				.SetService ("shop-service", "shop-secret")
+				.SetDisplayString ("100 coins")
+				.SetProductName ("coins-100")
+				.SetConsumable (true)
+				.SetPriceAmount ("1.99")
+				.SetPriceCurrency ("EUR")
+				.Build ();
+			var intent = payment.ToIntent (activity);
+			foreach (var extra in new [] { "serviceId", "displayString", "productName", "priceAmount", "priceCurrency" })
+				Console.WriteLine ("billing: extra " + extra + " = " + intent.GetStringExtra (extra));
+			Console.WriteLine ("billing: consumable = " + intent.GetBooleanExtra ("consumable", false) + ", operator supported: " + MP.MpUtils.IsSupportedOperator (activity, "shop-service", "shop-secret"));
+			new Shop ().Buy (payment);
 		}
 	}
 }

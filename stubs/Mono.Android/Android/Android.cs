@@ -23,7 +23,55 @@ namespace Android.Content {
 
 	[Register ("android/content/Intent", DoNotGenerateAcw=true)]
 	public partial class Intent : Java.Lang.Object {
+
+		static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get { return JNIEnv.FindClass ("android/content/Intent", ref java_class_handle); }
+		}
+
 		protected Intent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static IntPtr id_getStringExtra;
+		[Register ("getStringExtra", "(Ljava/lang/String;)Ljava/lang/String;", "")]
+		public virtual string GetStringExtra (string name)
+		{
+			if (id_getStringExtra == IntPtr.Zero)
+				id_getStringExtra = JNIEnv.GetMethodID (class_ref, "getStringExtra", "(Ljava/lang/String;)Ljava/lang/String;");
+			IntPtr native_name = JNIEnv.NewString (name);
+			try {
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getStringExtra, new JValue (native_name)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_name);
+			}
+		}
+
+		static IntPtr id_getBooleanExtra;
+		[Register ("getBooleanExtra", "(Ljava/lang/String;Z)Z", "")]
+		public virtual bool GetBooleanExtra (string name, bool defaultValue)
+		{
+			if (id_getBooleanExtra == IntPtr.Zero)
+				id_getBooleanExtra = JNIEnv.GetMethodID (class_ref, "getBooleanExtra", "(Ljava/lang/String;Z)Z");
+			IntPtr native_name = JNIEnv.NewString (name);
+			try {
+				return JNIEnv.CallBooleanMethod (Handle, id_getBooleanExtra, new JValue (native_name), new JValue (defaultValue));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_name);
+			}
+		}
+
+		static IntPtr id_getIntExtra;
+		[Register ("getIntExtra", "(Ljava/lang/String;I)I", "")]
+		public virtual int GetIntExtra (string name, int defaultValue)
+		{
+			if (id_getIntExtra == IntPtr.Zero)
+				id_getIntExtra = JNIEnv.GetMethodID (class_ref, "getIntExtra", "(Ljava/lang/String;I)I");
+			IntPtr native_name = JNIEnv.NewString (name);
+			try {
+				return JNIEnv.CallIntMethod (Handle, id_getIntExtra, new JValue (native_name), new JValue (defaultValue));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_name);
+			}
+		}
 	}
 }
 

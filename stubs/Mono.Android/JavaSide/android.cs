@@ -58,6 +58,8 @@ namespace android.content {
 		public virtual Intent putExtra (string name, bool value) { extras.putBoolean (name, value); return this; }
 		public virtual Intent putExtra (string name, double value) { extras.putDouble (name, value); return this; }
 		public virtual string getStringExtra (string name) => extras.getString (name);
+		public virtual bool getBooleanExtra (string name, bool defaultValue) => extras.get (name) is bool b ? b : defaultValue;
+		public virtual int getIntExtra (string name, int defaultValue) => extras.get (name) is int i ? i : defaultValue;
 		public virtual android.os.Bundle getExtras () => extras;
 	}
 }
