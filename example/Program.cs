@@ -42,6 +42,9 @@ namespace Example {
 			Console.WriteLine ("ads: select reward gems: " + impact.SetRewardItemKey ("gems") + ", current " + impact.CurrentRewardItemKey);
 			Console.WriteLine ("ads: show: " + impact.ShowImpact ());
 			Console.WriteLine ("ads: hide: " + impact.HideImpact ());
+			foreach (var campaign in LormedorImpact.Webdata.VideoPlanCampaigns)
+				Console.WriteLine ("ads: campaign " + campaign.CampaignId + " (" + campaign.GameName + "): " + campaign.CampaignStatus);
+			Console.WriteLine ("ads: device open UDID " + Com.Lormedor.Impact.Android.Data.LormedorImpactDevice.OpenUdid);
 
 			// The ASN.1 library: encode a small sequence, print it in hex, parse it back.
 			var v = new ASN1EncodableVector ();

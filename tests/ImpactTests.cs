@@ -180,6 +180,40 @@ namespace Tests {
 			}
 		}
 
+		[Fact]
+		public void EveryPropertyFieldIsReadAndWrittenThroughTheBinding ()
+		{
+			foreach (var p in typeof (LormedorImpactProperties).GetProperties (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static)) {
+				if (!p.CanWrite)
+					continue;
+				object old = p.GetValue (null), value;
+				if (p.PropertyType == typeof (string))
+					value = "value of " + p.Name;
+				else if (p.PropertyType == typeof (int))
+					value = 3;
+				else if (p.PropertyType == typeof (Java.Lang.Boolean))
+					value = new Java.Lang.Boolean (true);
+				else if (p.PropertyType == typeof (Activity))
+					value = activity;
+				else if (p.PropertyType == typeof (System.Collections.IDictionary))
+					value = new System.Collections.Hashtable { { "k", "v" } };
+				else
+					value = new Com.Lormedor.Impact.Android.Campaign.LormedorImpactCampaign ();
+				try {
+					p.SetValue (null, value);
+					object back = p.GetValue (null);
+					if (back is System.Collections.IDictionary d)
+						Assert.Equal ("v", d ["k"]);
+					else if (back is Java.Lang.Boolean b)
+						Assert.True (b.BooleanValue (), p.Name);
+					else
+						Assert.Equal (value, back);
+				} finally {
+					p.SetValue (null, old);
+				}
+			}
+		}
+
 		class RecordingImpact : LormedorImpact {
 			public int AllReady;
 			public readonly List<ILormedorImpactListener> Listeners = new List<ILormedorImpactListener> ();

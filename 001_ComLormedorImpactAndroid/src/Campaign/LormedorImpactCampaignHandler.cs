@@ -408,6 +408,25 @@ namespace Com.Lormedor.Impact.Android.Campaign {
 
 		static IntPtr id_setListener_Lcom_lormedor_impact_android_campaign_ILormedorImpactCampaignHandlerListener_;
 
+		WeakReference weak_implementor_SetListener;
+
+		public event EventHandler<global::Com.Lormedor.Impact.Android.Campaign.LormedorImpactCampaignHandlerEventArgs> CampaignHandled {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Lormedor.Impact.Android.Campaign.ILormedorImpactCampaignHandlerListener, global::Com.Lormedor.Impact.Android.Campaign.ILormedorImpactCampaignHandlerListenerImplementor>(
+						ref weak_implementor_SetListener,
+						__CreateILormedorImpactCampaignHandlerListenerImplementor,
+						SetListener,
+						__h => __h.Handler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Lormedor.Impact.Android.Campaign.ILormedorImpactCampaignHandlerListener, global::Com.Lormedor.Impact.Android.Campaign.ILormedorImpactCampaignHandlerListenerImplementor>(
+						ref weak_implementor_SetListener,
+						global::Com.Lormedor.Impact.Android.Campaign.ILormedorImpactCampaignHandlerListenerImplementor.__IsEmpty,
+						__v => SetListener (null),
+						__h => __h.Handler -= value);
+			}
+		}
+
 		/// <summary>
 		/// Builds an implementor that routes the listener's Java callbacks to this handler.
 		/// </summary>

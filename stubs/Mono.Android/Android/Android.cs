@@ -266,6 +266,26 @@ namespace Org.Json {
 
 	[Register ("org/json/JSONObject", DoNotGenerateAcw=true)]
 	public partial class JSONObject : Java.Lang.Object {
+
+		static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get { return JNIEnv.FindClass ("org/json/JSONObject", ref java_class_handle); }
+		}
+
 		protected JSONObject (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static IntPtr id_ctor_Ljava_lang_String_;
+		[Register (".ctor", "(Ljava/lang/String;)V", "")]
+		public JSONObject (string json) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (id_ctor_Ljava_lang_String_ == IntPtr.Zero)
+				id_ctor_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Ljava/lang/String;)V");
+			IntPtr native_json = JNIEnv.NewString (json);
+			try {
+				SetHandle (JNIEnv.NewObject (class_ref, id_ctor_Ljava_lang_String_, new JValue (native_json)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_json);
+			}
+		}
 	}
 }

@@ -14,7 +14,7 @@ namespace android.content {
 		public abstract void startActivity (Intent intent);
 	}
 
-	public class ContextWrapper : Context {
+	public partial class ContextWrapper : Context {
 		/// <summary>Every context of the process shares one application's preferences.</summary>
 		static readonly Dictionary<string, SharedPreferences> preferences = new Dictionary<string, SharedPreferences> ();
 
