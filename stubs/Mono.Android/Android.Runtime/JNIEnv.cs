@@ -233,7 +233,7 @@ namespace Android.Runtime {
 		// ---- calls ----
 
 		static object Call (IntPtr self, IntPtr method, JValue [] parms) => JniRuntime.Invoke (self, method, parms, false);
-		static object CallNv (IntPtr self, IntPtr method, JValue [] parms) => JniRuntime.Invoke (self, method, parms, true);
+		static object CallNv (IntPtr self, IntPtr jclass, IntPtr method, JValue [] parms) => JniRuntime.Invoke (self, method, parms, true, jclass);
 		static object CallStatic (IntPtr method, JValue [] parms) => JniRuntime.Invoke (IntPtr.Zero, method, parms, false);
 
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod) => Call (jobject, jmethod, null);
@@ -246,15 +246,15 @@ namespace Android.Runtime {
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => (int) Call (jobject, jmethod, parms);
 		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod) => (long) Call (jobject, jmethod, null);
 
-		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => CallNv (jobject, jmethod, null);
-		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) => CallNv (jobject, jmethod, parms);
-		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => JniRuntime.NewRef (CallNv (jobject, jmethod, null));
-		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) => JniRuntime.NewRef (CallNv (jobject, jmethod, parms));
-		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => (bool) CallNv (jobject, jmethod, null);
-		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) => (bool) CallNv (jobject, jmethod, parms);
-		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => (int) CallNv (jobject, jmethod, null);
-		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) => (int) CallNv (jobject, jmethod, parms);
-		public static long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => (long) CallNv (jobject, jmethod, null);
+		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => CallNv (jobject, jclass, jmethod, null);
+		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) => CallNv (jobject, jclass, jmethod, parms);
+		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => JniRuntime.NewRef (CallNv (jobject, jclass, jmethod, null));
+		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) => JniRuntime.NewRef (CallNv (jobject, jclass, jmethod, parms));
+		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => (bool) CallNv (jobject, jclass, jmethod, null);
+		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) => (bool) CallNv (jobject, jclass, jmethod, parms);
+		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => (int) CallNv (jobject, jclass, jmethod, null);
+		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) => (int) CallNv (jobject, jclass, jmethod, parms);
+		public static long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => (long) CallNv (jobject, jclass, jmethod, null);
 
 		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) => CallStatic (jmethod, parms);
 		public static unsafe void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => CallStatic (jmethod, JniRuntime.Copy (JniRuntime.Member (jmethod), parms));

@@ -22,7 +22,7 @@ namespace Android.Runtime {
 		public MethodBase Method;
 		public FieldInfo Field;
 		public Type [] Parameters;
-		public Func<object, object [], object> Nonvirtual;
+		public Dictionary<Type, MethodInfo> Bodies;
 	}
 
 	static class JniRuntime {
@@ -478,7 +478,8 @@ namespace Android.Runtime {
 			return Deref (v.l);
 		}
 
-		internal static object Invoke (IntPtr self, IntPtr methodId, JValue [] args, bool nonvirtual)
+		/// <summary>Calls a method; a non-virtual call runs the body that the given class has.</summary>
+		internal static object Invoke (IntPtr self, IntPtr methodId, JValue [] args, bool nonvirtual, IntPtr jclass = default (IntPtr))
 		{
 			var m = Member (methodId);
 			if (m.Method == null)
@@ -491,14 +492,39 @@ namespace Android.Runtime {
 				if (m.Method is ConstructorInfo ci)
 					return ci.Invoke (target, a);
 				var mi = (MethodInfo) m.Method;
-				if (nonvirtual && mi.IsVirtual && !mi.IsAbstract && !mi.DeclaringType.IsInterface) {
-					if (m.Nonvirtual == null)
-						m.Nonvirtual = Acw.NonvirtualCaller (mi);
-					return m.Nonvirtual (target, a);
-				}
+				if (nonvirtual && jclass != IntPtr.Zero)
+					mi = BodyIn (ClassOf (jclass), m);
+				if (nonvirtual && mi.IsVirtual && !mi.IsAbstract && !mi.DeclaringType.IsInterface)
+					return NonvirtualCaller (mi) (target, a);
 				return mi.Invoke (target, a);
 			} catch (Exception e) {
 				throw Translate (e);
+			}
+		}
+
+		/// <summary>The body of a method as a class has it: its own override or the one it inherits.</summary>
+		static MethodInfo BodyIn (Type clazz, JniMember m)
+		{
+			var mi = (MethodInfo) m.Method;
+			if (clazz == mi.DeclaringType || !clazz.IsSubclassOf (mi.DeclaringType))
+				return mi;
+			lock (m) {
+				if (m.Bodies == null)
+					m.Bodies = new Dictionary<Type, MethodInfo> ();
+				if (!m.Bodies.TryGetValue (clazz, out var body))
+					m.Bodies [clazz] = body = FindMethod (clazz, mi.Name, MethodSignature (mi), false) as MethodInfo ?? mi;
+				return body;
+			}
+		}
+
+		static readonly Dictionary<MethodInfo, Func<object, object [], object>> nonvirtual_callers = new Dictionary<MethodInfo, Func<object, object [], object>> ();
+
+		static Func<object, object [], object> NonvirtualCaller (MethodInfo mi)
+		{
+			lock (nonvirtual_callers) {
+				if (!nonvirtual_callers.TryGetValue (mi, out var caller))
+					nonvirtual_callers [mi] = caller = Acw.NonvirtualCaller (mi);
+				return caller;
 			}
 		}
 
