@@ -77,6 +77,7 @@ namespace Tests {
 		class OwnSet : DERSet {
 			public void Add (IDEREncodable e) => AddObject (e);
 			public void SortNow () => Sort ();
+			public Java.Util.Vector Elements => Set;
 		}
 
 		[Fact]
@@ -92,6 +93,7 @@ namespace Tests {
 			own.Add (new DERPrintableString ("z"));
 			own.Add (new DERBoolean (true));
 			Assert.Equal ("z", own.GetObjectAt (0).ToString ());
+			Assert.NotNull (own.Elements);
 			own.SortNow ();
 			Assert.IsType<DERBoolean> (own.GetObjectAt (0));
 			Assert.NotNull (own.Objects);

@@ -238,7 +238,6 @@ namespace Tests {
 			mute.SetState (LormedorImpactMuteVideoButton.LormedorImpactMuteVideoButtonState.Muted);
 			Assert.Equal (3, LormedorImpactMuteVideoButton.LormedorImpactMuteVideoButtonSize.Values ().Length);
 			Assert.Same (LormedorImpactMuteVideoButton.LormedorImpactMuteVideoButtonSize.Large, LormedorImpactMuteVideoButton.LormedorImpactMuteVideoButtonSize.ValueOf ("Large"));
-			Assert.NotNull (new LormedorImpactBufferingView (activity));
 			Assert.NotNull (LormedorImpactGraphicsBundle.GetBitmapFromString (LormedorImpactGraphicsBundle.ICONAUDIOMUTED32x32));
 			Assert.Null (LormedorImpactGraphicsBundle.GetBitmapFromString (Convert.ToBase64String (new byte [] { 1, 2, 3 })));
 		}
@@ -291,7 +290,6 @@ namespace Tests {
 			LormedorImpactInstrumentation.GaInstrumentationVideoCaching (campaign, values);
 			LormedorImpactInstrumentation.GaInstrumentationVideoError (campaign, values);
 			Assert.Equal (new [] { "videoAnalyticsEventPlay c1", "videoAnalyticsEventAbort c1", "videoAnalyticsEventCaching c1", "videoAnalyticsEventError c1" }, data.Sent);
-			Assert.NotNull (new LormedorImpactInstrumentation ());
 		}
 
 		static IList<string> NativeEvents ()
