@@ -32,7 +32,6 @@ namespace com.lormedor.impact.android {
 		/// <summary>The outcome of the fetch, kept for a listener that is set later: null while there is none.</summary>
 		bool? campaigns_available;
 		bool impact_open;
-		java.util.Map options;
 		LormedorImpactFullscreenActivity fullscreen;
 
 		public LormedorImpact (Activity activity, string gameId) : this (activity, gameId, null) {}
@@ -89,7 +88,6 @@ namespace com.lormedor.impact.android {
 		{
 			if (!canShowImpact ())
 				return false;
-			this.options = options;
 			if (options?.get (LORMEDOR_IMPACT_OPTION_GAMERSID_KEY) is string sid)
 				LormedorImpactProperties.GAMER_SID = sid;
 			LormedorImpactProperties.SELECTED_CAMPAIGN = (LormedorImpactCampaign) webdata.getViewableVideoPlanCampaigns ().get (0);

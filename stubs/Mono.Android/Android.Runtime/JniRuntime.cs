@@ -294,7 +294,8 @@ namespace Android.Runtime {
 				if (managed_types.TryGetValue (javaName, out var list))
 					return list.ToArray ();
 			}
-			return Array.Empty<Type> ();
+			var registered = Java.Interop.TypeManager.FromPackages (javaName);
+			return registered == null ? Array.Empty<Type> () : new [] { registered };
 		}
 
 		internal static void AddManagedType (string javaName, Type t)

@@ -68,6 +68,22 @@ namespace Java.Interop {
 					TypeManager.packages [packages [i]] = new [] { lookups [i] };
 		}
 
+		/// <summary>The managed type that a registered package's lookup finds for a Java class, or null.</summary>
+		internal static Type FromPackages (string javaName)
+		{
+			Converter<string, Type> [] lookups;
+			int slash = javaName.LastIndexOf ('/');
+			lock (packages)
+				if (slash < 0 || !packages.TryGetValue (javaName.Substring (0, slash), out lookups))
+					return null;
+			foreach (var lookup in lookups) {
+				var t = lookup (javaName);
+				if (t != null)
+					return t;
+			}
+			return null;
+		}
+
 		/// <summary>The managed type name mapped to javaType in "javaType:ManagedType" entries, or null.</summary>
 		public static string LookupTypeMapping (string [] mappings, string javaType)
 		{
