@@ -7,8 +7,6 @@ using System.Linq;
 using System.Reflection;
 using System.Reflection.Emit;
 
-[assembly: System.Runtime.CompilerServices.InternalsVisibleTo ("Mono.Android.Acw")]
-
 namespace System.Runtime.CompilerServices {
 	[AttributeUsage (AttributeTargets.Assembly, AllowMultiple = true)]
 	sealed class IgnoresAccessChecksToAttribute : Attribute {

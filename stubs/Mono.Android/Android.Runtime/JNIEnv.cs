@@ -29,11 +29,6 @@ namespace Android.Runtime {
 			return cachedJniClassHandle;
 		}
 
-		public static IntPtr FindClass (Type type)
-		{
-			return JniRuntime.NewClassRef (JniRuntime.JavaClassFor (type));
-		}
-
 		public static IntPtr GetObjectClass (IntPtr jobject)
 		{
 			var o = JniRuntime.Deref (jobject);
@@ -86,11 +81,6 @@ namespace Android.Runtime {
 		public static IntPtr ToLocalJniHandle (IJavaObject value)
 		{
 			return value == null || value.Handle == IntPtr.Zero ? IntPtr.Zero : NewLocalRef (value.Handle);
-		}
-
-		public static bool IsSameObject (IntPtr ref1, IntPtr ref2)
-		{
-			return ReferenceEquals (JniRuntime.Deref (ref1), JniRuntime.Deref (ref2));
 		}
 
 		// ---- strings ----
@@ -165,16 +155,6 @@ namespace Android.Runtime {
 			if (t.IsAbstract)
 				throw JniRuntime.Translate (new java.lang.InstantiationException (JniRuntime.JavaName (t)));
 			return JniRuntime.NewRef (RuntimeHelpers.GetUninitializedObject (t));
-		}
-
-		public static IntPtr StartCreateInstance (string jniClassName, string jniCtorSignature, params JValue [] constructorParameters)
-		{
-			var local = FindClass (jniClassName);
-			try {
-				return StartCreateInstance (local, IntPtr.Zero, constructorParameters);
-			} finally {
-				DeleteLocalRef (local);
-			}
 		}
 
 		public static void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId, params JValue [] constructorParameters)

@@ -9,11 +9,6 @@ namespace java.io {
 		public IOException (string message, java.lang.Throwable cause) : base (message, cause) {}
 	}
 
-	public class EOFException : IOException {
-		public EOFException () {}
-		public EOFException (string message) : base (message) {}
-	}
-
 	public abstract class InputStream {
 
 		public abstract int read ();
@@ -90,16 +85,6 @@ namespace java.io {
 
 		public override int read () => pos < count ? buf [pos++] : -1;
 		public override int available () => count - pos;
-	}
-
-	public class ByteArrayOutputStream : OutputStream {
-		readonly System.IO.MemoryStream buf = new System.IO.MemoryStream ();
-
-		public override void write (int b) => buf.WriteByte ((byte) b);
-		public override void write (byte [] b, int off, int len) => buf.Write (b, off, len);
-		public virtual byte [] toByteArray () => buf.ToArray ();
-		public virtual int size () => (int) buf.Length;
-		public virtual void reset () => buf.SetLength (0);
 	}
 }
 

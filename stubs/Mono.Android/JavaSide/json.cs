@@ -47,7 +47,7 @@ namespace org.json {
 		public virtual int length () => names.Count;
 		public virtual bool has (string name) => values.ContainsKey (name);
 		public virtual bool isNull (string name) => !values.TryGetValue (name, out var v) || v == NULL;
-		public virtual java.util.Iterator keys () => new java.util.ArrayList (Json.ListOf (names.Cast<object> ())).iterator ();
+		public virtual java.util.Iterator keys () => Json.ListOf (names.Cast<object> ()).iterator ();
 
 		public virtual JSONObject put (string name, object value)
 		{

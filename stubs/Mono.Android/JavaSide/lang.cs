@@ -52,10 +52,6 @@ namespace java.lang {
 		public NullPointerException (string message) : base (message) {}
 	}
 
-	public class ClassCastException : RuntimeException {
-		public ClassCastException (string message) : base (message) {}
-	}
-
 	public class IndexOutOfBoundsException : RuntimeException {
 		public IndexOutOfBoundsException (string message) : base (message) {}
 	}

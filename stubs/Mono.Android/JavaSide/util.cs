@@ -117,7 +117,7 @@ namespace java.util {
 		public IEnumerator GetEnumerator () => items.GetEnumerator ();
 	}
 
-	/// <summary>A map in insertion order (as LinkedHashMap keeps it).</summary>
+	/// <summary>A map that keeps its keys in insertion order.</summary>
 	public class HashMap : Map {
 		readonly List<object> keys = new List<object> ();
 		readonly Dictionary<object, object> entries = new Dictionary<object, object> ();
@@ -167,8 +167,5 @@ namespace java.util {
 		public virtual Collection values () => new SetView (keys.Select (get));
 		public virtual void clear () { keys.Clear (); entries.Clear (); has_null = false; null_value = null; }
 		public override string ToString () => "{" + string.Join (", ", keys.Select (k => k + "=" + get (k))) + "}";
-	}
-
-	public class LinkedHashMap : HashMap {
 	}
 }
