@@ -33,6 +33,8 @@ namespace Example {
 			impact.VideoStarted += (s, e) => Console.WriteLine ("ads: video started");
 			impact.VideoCompleted += (s, e) => Console.WriteLine ("ads: video completed, reward " + e.P0 + (e.P1 ? " (skipped)" : ""));
 			impact.ImpactClose += (s, e) => Console.WriteLine ("ads: closed");
+			// The app's code returns to the system here: the main thread's loop brings the fetch's outcome.
+			Android.OS.Looper.Loop ();
 			Console.WriteLine ("ads: SDK " + LormedorImpact.SDKVersion + ", ready to show: " + impact.CanShowImpact ());
 			Console.WriteLine ("ads: reward keys " + string.Join (", ", impact.RewardItemKeys) + ", default " + impact.DefaultRewardItemKey);
 			foreach (var key in impact.RewardItemKeys) {
@@ -40,7 +42,8 @@ namespace Example {
 				Console.WriteLine ("ads:   " + key + ": " + details [LormedorImpact.LormedorImpactRewarditemNameKey] + ", " + details [LormedorImpact.LormedorImpactRewarditemPictureKey]);
 			}
 			Console.WriteLine ("ads: select reward gems: " + impact.SetRewardItemKey ("gems") + ", current " + impact.CurrentRewardItemKey);
-			Console.WriteLine ("ads: show: " + impact.ShowImpact ());
+			var options = new System.Collections.Generic.Dictionary<string, Java.Lang.Object> { { LormedorImpact.LormedorImpactOptionGamersidKey, new Java.Lang.String ("gamer-1") } };
+			Console.WriteLine ("ads: show: " + impact.ShowImpact (options) + ", gamer sid " + Com.Lormedor.Impact.Android.Properties.LormedorImpactProperties.GamerSid);
 			Console.WriteLine ("ads: hide: " + impact.HideImpact ());
 			foreach (var campaign in LormedorImpact.Webdata.VideoPlanCampaigns)
 				Console.WriteLine ("ads: campaign " + campaign.CampaignId + " (" + campaign.GameName + "): " + campaign.CampaignStatus);

@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using Android.App;
+using Android.OS;
 using Android.Runtime;
 using Com.Lormedor.Impact.Android;
 using Com.Lormedor.Impact.Android.Cache;
@@ -91,6 +92,7 @@ namespace Tests {
 			data.WebDataFailed += (s, e) => heard.Add ("failed");
 
 			Assert.True (data.InitCampaigns ());
+			Looper.Loop ();
 			Assert.Equal (new [] { "completed" }, heard);
 			Assert.Equal (ImpactTests.Document, data.VideoPlan);
 			Assert.StartsWith ("{\"campaigns\":", data.Data.ToString ());
@@ -110,12 +112,13 @@ namespace Tests {
 			Assert.Empty (data.VideoPlanCampaigns);
 
 			LormedorImpactProperties.TestData = "not json";
-			Assert.False (data.InitCampaigns ());
+			data.InitCampaigns ();
+			Looper.Loop ();
 			Assert.Equal ("failed", heard [1]);
 		}
 
 		[Fact]
-		public void UrlLoadersKeepWhatTheyWereMadeWithAndCompleteAtOnce ()
+		public void UrlLoadersKeepWhatTheyWereMadeWithAndCompleteFromTheLoop ()
 		{
 			var data = new LormedorImpactWebData ();
 			var loader = new LormedorImpactWebData.LormedorImpactUrlLoader (data, "https://ads.invalid/a", "GET", "type=play", LormedorImpactWebData.LormedorImpactRequestType.Analytics, 2);
@@ -132,6 +135,8 @@ namespace Tests {
 			var completed = 0;
 			data.WebDataCompleted += (s, e) => completed++;
 			new LormedorImpactWebData.LormedorImpactUrlLoaderCreator (data, LormedorImpactProperties.CampaignDataUrl, "GET", "gameId=42", LormedorImpactWebData.LormedorImpactRequestType.VideoPlan, 0).Run ();
+			Assert.Equal (0, completed);
+			Looper.Loop ();
 			Assert.Equal (1, completed);
 			Assert.Equal (2, data.ViewableVideoPlanCampaigns.Count);
 
@@ -153,19 +158,21 @@ namespace Tests {
 
 			handler.InitCampaign ();
 			Assert.True (handler.HasDownloads);
-			Assert.Empty (handled);
 			handler.OnFileDownloadCompleted ("https://ads.invalid/other.mp4");
 			Assert.Empty (handled);
-			handler.OnFileDownloadCompleted (campaign.VideoUrl);
+			Looper.Loop ();
 
 			Assert.Same (handler, Assert.Single (handled));
 			Assert.False (handler.HasDownloads);
 			Assert.True (handler.CachingDurationInMillis >= 0);
 			Assert.Equal ("c1", handler.Campaign.CampaignId);
 
+			var impact = new LormedorImpact (activity, "42");
+			Looper.Loop ();
 			var failed = new LormedorImpactCampaignHandler (campaign);
 			failed.InitCampaign ();
-			failed.OnFileDownloadCancelled (campaign.VideoUrl);
+			impact.StopAll ();
+			Looper.Loop ();
 			Assert.Same (LormedorImpactCampaign.LormedorImpactCampaignStatus.Panic, campaign.CampaignStatus);
 			failed.ClearData ();
 			Assert.Null (failed.Campaign);
@@ -189,6 +196,7 @@ namespace Tests {
 			cache.InitCache (new List<LormedorImpactCampaign> { Campaign (Kites.Replace ("\"tagLine\"", "\"cacheVideo\":true,\"tagLine\"")) });
 			Assert.True (cache.HasDownloadingHandlers);
 			cache.ClearData ();
+			Looper.Loop ();
 			Assert.False (cache.HasDownloadingHandlers);
 		}
 
@@ -306,6 +314,7 @@ namespace Tests {
 			var bridge = AndroidNativeBridge.Instance;
 			bridge.SetRootActivity (activity);
 			bridge.__initImpact (42);
+			Looper.Loop ();
 			AndroidNativeBridge.__showImpact (true, false);
 			LormedorImpact.Instance.HideImpact ();
 

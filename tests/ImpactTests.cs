@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using Android.App;
+using Android.OS;
 using Com.Lormedor.Impact.Android;
 using Com.Lormedor.Impact.Android.Properties;
 using Xunit;
@@ -47,6 +48,8 @@ namespace Tests {
 		{
 			var impact = new LormedorImpact (activity, "42");
 			var events = Follow (impact);
+			Assert.Empty (events);
+			Looper.Loop ();
 
 			Assert.Equal (new [] { "available" }, events);
 			Assert.Same (impact, LormedorImpact.Instance);
@@ -57,6 +60,27 @@ namespace Tests {
 			Assert.False (LormedorImpact.Cachemanager.HasDownloadingHandlers);
 			Assert.Equal ("42", LormedorImpactProperties.ImpactGameId);
 			Assert.Same (activity, LormedorImpactProperties.BaseActivity);
+		}
+
+		[Theory]
+		[InlineData ("{\"data\": [not json", "failed")]
+		[InlineData (Document, "available")]
+		public void HandlersAddedAfterTheStartInEitherOrderHearTheOutcome (string document, string outcome)
+		{
+			foreach (var availableFirst in new [] { true, false }) {
+				LormedorImpactProperties.TestData = document;
+				var impact = new LormedorImpact (activity, "777");
+				var heard = new List<string> ();
+				EventHandler available = (s, e) => heard.Add ("available"), failed = (s, e) => heard.Add ("failed");
+				if (availableFirst)
+					impact.CampaignsAvailable += available;
+				impact.CampaignsFetchFailed += failed;
+				if (!availableFirst)
+					impact.CampaignsAvailable += available;
+				Looper.Loop ();
+
+				Assert.Equal (new [] { outcome }, heard);
+			}
 		}
 
 		class Listener : Java.Lang.Object, ILormedorImpactListener {
@@ -77,6 +101,7 @@ namespace Tests {
 			LormedorImpactProperties.TestData = document;
 			var listener = new Listener ();
 			var impact = new LormedorImpact (activity, gameId, listener);
+			Looper.Loop ();
 
 			Assert.Equal (new [] { "failed" }, listener.Heard);
 			Assert.False (impact.CanShowCampaigns ());
@@ -88,10 +113,14 @@ namespace Tests {
 		{
 			var impact = new LormedorImpact (activity, "42");
 			var events = Follow (impact);
+			Looper.Loop ();
 			events.Clear ();
 
-			Assert.True (impact.ShowImpact (new Dictionary<string, Java.Lang.Object> { { LormedorImpact.LormedorImpactOptionNoofferscreenKey, new Java.Lang.Boolean (true) } }));
+			Assert.True (impact.ShowImpact (new Dictionary<string, Java.Lang.Object> {
+				{ LormedorImpact.LormedorImpactOptionNoofferscreenKey, new Java.Lang.Boolean (true) },
+				{ LormedorImpact.LormedorImpactOptionGamersidKey, new Java.Lang.String ("gamer-7") } }));
 			Assert.Equal ("c1", LormedorImpactProperties.SelectedCampaign.CampaignId);
+			Assert.Equal ("gamer-7", LormedorImpactProperties.GamerSid);
 			Assert.False (impact.ShowImpact ());
 			Assert.True (impact.HideImpact ());
 			Assert.False (impact.HideImpact ());
@@ -106,6 +135,7 @@ namespace Tests {
 		public void AfterEveryCampaignIsViewedNoAdIsShown ()
 		{
 			var impact = new LormedorImpact (activity, "42");
+			Looper.Loop ();
 			for (int i = 0; i < 2; i++) {
 				Assert.True (impact.ShowImpact ());
 				Assert.True (impact.HideImpact ());
@@ -115,23 +145,25 @@ namespace Tests {
 		}
 
 		[Fact]
-		public void NoAdIsShownBeforeTheCampaignsAreReady ()
+		public void CampaignsThatCacheTheirVideosAreShownOnceTheDownloadsEnd ()
 		{
 			LormedorImpactProperties.TestData = Document.Replace ("\"tagLine\":\"Fly\"", "\"tagLine\":\"Fly\",\"cacheVideo\":true")
 				.Replace ("\"tagLine\":\"Sail\"", "\"tagLine\":\"Sail\",\"cacheVideo\":true");
 			var impact = new LormedorImpact (activity, "42");
 			var events = Follow (impact);
-
-			Assert.Empty (events);
-			Assert.True (LormedorImpact.Cachemanager.HasDownloadingHandlers);
-			Assert.False (impact.CanShowImpact ());
 			Assert.False (impact.ShowImpact ());
+			Looper.Loop ();
+
+			Assert.Equal (new [] { "available" }, events);
+			Assert.False (LormedorImpact.Cachemanager.HasDownloadingHandlers);
+			Assert.True (impact.ShowImpact ());
 		}
 
 		[Fact]
 		public void TheRewardIsChosenAmongTheDocumentsItems ()
 		{
 			var impact = new LormedorImpact (activity, "42");
+			Looper.Loop ();
 
 			Assert.Equal (new [] { "stars", "keys" }, impact.RewardItemKeys);
 			Assert.True (impact.HasMultipleRewardItems);
@@ -237,6 +269,7 @@ namespace Tests {
 		public void AManagedSubclassOverridesACallbackAndCallsItsBase ()
 		{
 			var impact = new RecordingImpact (activity, "42");
+			Looper.Loop ();
 
 			Assert.Equal (1, impact.AllReady);
 			Assert.True (impact.CanShowCampaigns ());
@@ -247,6 +280,7 @@ namespace Tests {
 		public void RemovingTheLastHandlerClearsTheJavaListener ()
 		{
 			var impact = new RecordingImpact (activity, "42");
+			Looper.Loop ();
 			EventHandler open = (s, e) => {}, close = (s, e) => {};
 
 			impact.ImpactOpen += open;

@@ -1,5 +1,6 @@
 // Stand-in for the Java side of com.lormedor.impact.android.cache: the cache manager, which readies
-// each campaign through its own handler and tells its listener as each and then all are ready.
+// each campaign through its own handler and tells its listener as each and then all are ready, and
+// the downloader of a campaign's file, which reaches no network.
 using System.Collections.Generic;
 using System.Linq;
 using com.lormedor.impact.android.campaign;
@@ -69,6 +70,49 @@ namespace com.lormedor.impact.android.cache {
 			downloading.Clear ();
 			ready.Clear ();
 			initialized = false;
+		}
+	}
+
+	/// <summary>
+	/// Downloads one file for its listener. The stand-in reaches no network: each download ends at
+	/// once, and its end reaches the listener from the main thread's loop, as cancelled where
+	/// stopAllDownloads came first.
+	/// </summary>
+	public class LormedorImpactDownloader : global::android.os.AsyncTask {
+		static readonly List<LormedorImpactDownloader> running = new List<LormedorImpactDownloader> ();
+		readonly string url;
+		readonly ILormedorImpactDownloadListener listener;
+
+		public LormedorImpactDownloader (string url, ILormedorImpactDownloadListener listener)
+		{
+			this.url = url;
+			this.listener = listener;
+		}
+
+		public static void stopAllDownloads ()
+		{
+			foreach (var download in running)
+				download.cancel (true);
+		}
+
+		protected override object doInBackground (object [] @params) => url;
+
+		protected override void onPostExecute (object result)
+		{
+			running.Remove (this);
+			listener.onFileDownloadCompleted (url);
+		}
+
+		protected override void onCancelled ()
+		{
+			running.Remove (this);
+			listener.onFileDownloadCancelled (url);
+		}
+
+		internal void Start ()
+		{
+			running.Add (this);
+			execute (new object [] { url });
 		}
 	}
 }

@@ -128,9 +128,8 @@ namespace com.lormedor.impact.android.campaign {
 	}
 
 	/// <summary>
-	/// Readies one campaign: a campaign that caches its video waits for that file's download. The
-	/// stand-in has no network, so a download ends only when onFileDownloadCompleted or
-	/// onFileDownloadCancelled is called with its URL.
+	/// Readies one campaign: a campaign that caches its video downloads it and waits until the
+	/// downloader calls onFileDownloadCompleted or onFileDownloadCancelled with its URL.
 	/// </summary>
 	public class LormedorImpactCampaignHandler : cache.ILormedorImpactDownloadListener {
 		LormedorImpactCampaign campaign;
@@ -151,9 +150,10 @@ namespace com.lormedor.impact.android.campaign {
 		public virtual void initCampaign ()
 		{
 			caching.Restart ();
-			if (campaign != null && campaign.shouldCacheVideo () == true && campaign.getVideoUrl () != null)
+			if (campaign != null && campaign.shouldCacheVideo () == true && campaign.getVideoUrl () != null) {
 				downloads.Add (campaign.getVideoUrl ());
-			else
+				new cache.LormedorImpactDownloader (campaign.getVideoUrl (), this).Start ();
+			} else
 				Handled ();
 		}
 

@@ -29,8 +29,6 @@ namespace com.lormedor.impact.android {
 		public static LormedorImpactMainView mainview;
 
 		ILormedorImpactListener listener;
-		/// <summary>The outcome of the fetch, kept for a listener that is set later: null while there is none.</summary>
-		bool? campaigns_available;
 		bool impact_open;
 		LormedorImpactFullscreenActivity fullscreen;
 
@@ -58,17 +56,7 @@ namespace com.lormedor.impact.android {
 		public static void setTestDeveloperId (string testDeveloperId) => LormedorImpactProperties.TEST_DEVELOPER_ID = testDeveloperId;
 		public static void setTestOptionsId (string testOptionsId) => LormedorImpactProperties.TEST_OPTIONS_ID = testOptionsId;
 
-		/// <summary>Sets the listener; one set after the fetch ended hears its outcome at once.</summary>
-		public virtual void setImpactListener (ILormedorImpactListener listener)
-		{
-			this.listener = listener;
-			if (listener == null || campaigns_available == null)
-				return;
-			if (campaigns_available == true)
-				listener.onCampaignsAvailable ();
-			else
-				listener.onCampaignsFetchFailed ();
-		}
+		public virtual void setImpactListener (ILormedorImpactListener listener) => this.listener = listener;
 
 		public virtual void changeActivity (Activity activity)
 		{
@@ -109,6 +97,7 @@ namespace com.lormedor.impact.android {
 		public virtual void stopAll ()
 		{
 			webdata?.stopAllRequests ();
+			LormedorImpactDownloader.stopAllDownloads ();
 			mainview?.videoplayerview.stopVideo ();
 		}
 
@@ -137,11 +126,7 @@ namespace com.lormedor.impact.android {
 
 		public virtual void onWebDataCompleted () => cachemanager.initCache (webdata.getViewableVideoPlanCampaigns ());
 
-		public virtual void onWebDataFailed ()
-		{
-			campaigns_available = false;
-			listener?.onCampaignsFetchFailed ();
-		}
+		public virtual void onWebDataFailed () => listener?.onCampaignsFetchFailed ();
 
 		// ---- cache ----
 
@@ -151,8 +136,7 @@ namespace com.lormedor.impact.android {
 
 		public virtual void onAllCampaignsReady ()
 		{
-			campaigns_available = canShowCampaigns ();
-			if (campaigns_available == true)
+			if (canShowCampaigns ())
 				listener?.onCampaignsAvailable ();
 			else
 				listener?.onCampaignsFetchFailed ();

@@ -42,7 +42,7 @@ namespace com.lormedor.impact.android.webapp {
 
 		public virtual void setWebDataListener (ILormedorImpactWebDataListener listener) => this.listener = listener;
 
-		/// <summary>Fetches the campaign document; false where the fetch failed.</summary>
+		/// <summary>Starts the fetch of the campaign document; false where it can't start.</summary>
 		public virtual bool initCampaigns ()
 		{
 			if (string.IsNullOrEmpty (LormedorImpactProperties.IMPACT_GAME_ID)) {
@@ -52,7 +52,7 @@ namespace com.lormedor.impact.android.webapp {
 			string url = LormedorImpactProperties.getCampaignQueryUrl ();
 			int q = url.IndexOf ('?');
 			new LormedorImpactUrlLoaderCreator (this, url.Substring (0, q), K.IMPACT_REQUEST_METHOD_GET, url.Substring (q + 1), LormedorImpactRequestType.VideoPlan, 0).run ();
-			return video_plan != null;
+			return true;
 		}
 
 		/// <summary>What the stand-in answers a request with.</summary>
@@ -197,7 +197,7 @@ namespace com.lormedor.impact.android.webapp {
 			public static LormedorVideoPosition [] values () => (LormedorVideoPosition []) all.Clone ();
 		}
 
-		/// <summary>One request. It runs at once and is answered by the stand-in.</summary>
+		/// <summary>One request, answered by the stand-in; the answer reaches the web data from the main thread's loop.</summary>
 		public class LormedorImpactUrlLoader : global::android.os.AsyncTask {
 			readonly LormedorImpactWebData outer;
 			string base_url;

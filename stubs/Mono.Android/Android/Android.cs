@@ -1,5 +1,5 @@
 // Stand-in for Mono.Android's bound Android classes that the bindings use: the managed peers of
-// android.app.Activity, the context classes, AsyncTask, views and layouts, MediaPlayer, Bitmap,
+// android.app.Activity, the context classes, Looper, AsyncTask, views and layouts, MediaPlayer, Bitmap,
 // Intent, Bundle, AttributeSet and org.json.JSONObject.
 using System;
 using Android.Runtime;
@@ -165,6 +165,25 @@ namespace Android.OS {
 	[Register ("android/os/Bundle", DoNotGenerateAcw=true)]
 	public sealed partial class Bundle : BaseBundle {
 		internal Bundle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+
+	[Register ("android/os/Looper", DoNotGenerateAcw=true)]
+	public sealed partial class Looper : Java.Lang.Object {
+		static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get { return JNIEnv.FindClass ("android/os/Looper", ref java_class_handle); }
+		}
+
+		internal Looper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static IntPtr id_loop;
+		[Register ("loop", "()V", "")]
+		public static void Loop ()
+		{
+			if (id_loop == IntPtr.Zero)
+				id_loop = JNIEnv.GetStaticMethodID (class_ref, "loop", "()V");
+			JNIEnv.CallStaticVoidMethod (class_ref, id_loop);
+		}
 	}
 
 	[Register ("android/os/AsyncTask", DoNotGenerateAcw=true)]

@@ -245,6 +245,12 @@ namespace Java.Lang {
 		public Boolean (bool value) : base (JniRuntime.NewRef (value), JniHandleOwnership.TransferLocalRef) {}
 		public bool BooleanValue () => (bool) JniRuntime.Deref (Handle);
 	}
+
+	[Register ("java/lang/String", DoNotGenerateAcw=true)]
+	public sealed partial class String : Java.Lang.Object {
+		public String (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		public String (string value) : base (JNIEnv.NewString (value), JniHandleOwnership.TransferLocalRef) {}
+	}
 }
 
 namespace Java.IO {

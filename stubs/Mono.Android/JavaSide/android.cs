@@ -1,5 +1,5 @@
 // Stand-in for the Java side of the android.* classes that the bindings and the library stand-ins
-// use. Plain: they hold their state and draw nothing; posted work runs at once on the caller's thread.
+// use. Plain: they hold their state and draw nothing; work for the main thread waits for Looper.loop.
 using System;
 using System.Collections.Generic;
 
@@ -122,7 +122,21 @@ namespace android.os {
 	public class Bundle : BaseBundle {
 	}
 
-	/// <summary>Runs each task at once on the calling thread, so every run is deterministic.</summary>
+	/// <summary>The main thread's loop: what Android runs there after the current code returns waits here.</summary>
+	public sealed class Looper {
+		static readonly System.Collections.Generic.Queue<System.Action> queue = new System.Collections.Generic.Queue<System.Action> ();
+
+		internal static void post (System.Action work) => queue.Enqueue (work);
+
+		/// <summary>Runs the queued work, and what it queues, until the queue is empty.</summary>
+		public static void loop ()
+		{
+			while (queue.Count > 0)
+				queue.Dequeue () ();
+		}
+	}
+
+	/// <summary>Runs doInBackground at once; its result reaches onPostExecute, or onCancelled, from the main thread's loop.</summary>
 	public abstract class AsyncTask {
 		bool cancelled;
 
@@ -135,10 +149,12 @@ namespace android.os {
 		{
 			onPreExecute ();
 			var result = doInBackground (@params);
-			if (cancelled)
-				onCancelled ();
-			else
-				onPostExecute (result);
+			Looper.post (() => {
+				if (cancelled)
+					onCancelled ();
+				else
+					onPostExecute (result);
+			});
 			return this;
 		}
 
