@@ -33,6 +33,7 @@ namespace Tests {
 
 		public void Dispose ()
 		{
+			Looper.Loop ();
 			LormedorImpactProperties.TestData = null;
 		}
 

@@ -28,6 +28,7 @@ namespace Tests {
 
 		public void Dispose ()
 		{
+			Looper.Loop ();
 			LormedorImpactProperties.TestData = null;
 		}
 
