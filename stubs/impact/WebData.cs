@@ -42,24 +42,20 @@ namespace com.lormedor.impact.android.webapp {
 
 		public virtual void setWebDataListener (ILormedorImpactWebDataListener listener) => this.listener = listener;
 
-		/// <summary>Starts the fetch of the campaign document; false where it can't start.</summary>
+		/// <summary>Starts the fetch of the campaign document.</summary>
 		public virtual bool initCampaigns ()
 		{
-			if (string.IsNullOrEmpty (LormedorImpactProperties.IMPACT_GAME_ID)) {
-				listener?.onWebDataFailed ();
-				return false;
-			}
 			string url = LormedorImpactProperties.getCampaignQueryUrl ();
 			int q = url.IndexOf ('?');
 			new LormedorImpactUrlLoaderCreator (this, url.Substring (0, q), K.IMPACT_REQUEST_METHOD_GET, url.Substring (q + 1), LormedorImpactRequestType.VideoPlan, 0).run ();
 			return true;
 		}
 
-		/// <summary>What the stand-in answers a request with.</summary>
+		/// <summary>What the stand-in answers a request with: no document for a game without an id.</summary>
 		internal string Respond (LormedorImpactUrlLoader loader)
 		{
 			if (loader.Type == LormedorImpactRequestType.VideoPlan)
-				return LormedorImpactProperties.TEST_DATA ?? DEFAULT_DOCUMENT;
+				return string.IsNullOrEmpty (LormedorImpactProperties.IMPACT_GAME_ID) ? null : LormedorImpactProperties.TEST_DATA ?? DEFAULT_DOCUMENT;
 			return "{\"status\":\"ok\"}";
 		}
 
@@ -68,7 +64,7 @@ namespace com.lormedor.impact.android.webapp {
 			loaders.Remove (loader);
 			if (loader.Type != LormedorImpactRequestType.VideoPlan)
 				return;
-			if (Parse (result))
+			if (result != null && Parse (result))
 				listener?.onWebDataCompleted ();
 			else
 				listener?.onWebDataFailed ();
