@@ -543,7 +543,7 @@ namespace Com.Lormedor.Impact.Android.Properties {
 				// stackalloc keeps the one-element argument array on the stack. This needs the
 				// unsafe modifier on the method.
 				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0 == null ? null : global::Java.Interop.JavaObjectExtensions.ToInteroperableCollection<string, string> (p0));
+				__args [0] = new JValue (native_p0);
 				JNIEnv.CallStaticVoidMethod (class_ref, id_setExtraParams_Ljava_util_Map_, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
