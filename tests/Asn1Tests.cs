@@ -72,6 +72,14 @@ namespace Tests {
 			Assert.True (DERPrintableString.IsPrintableString ("Hello world"));
 			Assert.False (DERPrintableString.IsPrintableString ("a@b"));
 			Assert.Throws<Java.Lang.IllegalArgumentException> (() => new DERPrintableString ("a@b", true));
+			Assert.Equal ("AB", new ShoutingString ("ab").ToString ());
+			Assert.Equal ("AB", new ShoutingString (new byte [] { 0x61, 0x62 }).ToString ());
+		}
+
+		class ShoutingString : DERVisibleString {
+			public ShoutingString (string text) : base (text) {}
+			public ShoutingString (byte [] octets) : base (octets) {}
+			public override string String => base.String.ToUpperInvariant ();
 		}
 
 		class OwnSet : DERSet {

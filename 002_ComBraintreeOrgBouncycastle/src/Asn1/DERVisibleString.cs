@@ -45,9 +45,9 @@ namespace Com.Braintree.Org.Bouncycastle.Asn1 {
 
       IntPtr native_p0 = JNIEnv.NewString (p0);
 
-      // Exact type: the Java object is created through the type-based helper. A managed subclass
+      // Managed subclass: the Java object is created through the type-based helper. The exact type
       // instead goes through the explicit constructor ID on class_ref below.
-      if (GetType () == typeof (DERVisibleString)) {
+      if (GetType () != typeof (DERVisibleString)) {
         SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Ljava/lang/String;)V", new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
         JNIEnv.FinishCreateInstance (Handle, "(Ljava/lang/String;)V", new JValue (native_p0));
         // The Java string is only needed for the constructor call, so its local reference is
@@ -76,7 +76,7 @@ namespace Com.Braintree.Org.Bouncycastle.Asn1 {
 
       IntPtr native_p0 = JNIEnv.NewArray (p0);
 
-      if (GetType () == typeof (DERVisibleString)) {
+      if (GetType () != typeof (DERVisibleString)) {
         SetHandle (JNIEnv.StartCreateInstance (GetType (), "([B)V", new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
         JNIEnv.FinishCreateInstance (Handle, "([B)V", new JValue (native_p0));
         // After construction the Java array is copied back into p0, so any change the Java
@@ -93,7 +93,7 @@ namespace Com.Braintree.Org.Bouncycastle.Asn1 {
         id_ctor_arrayB = JNIEnv.GetMethodID (class_ref, "<init>", "([B)V");
       SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_arrayB, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
       JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_arrayB, new JValue (native_p0));
-      // Same copy-back and release as in the exact-type branch, done after FinishCreateInstance
+      // Same copy-back and release as in the subclass branch, done after FinishCreateInstance
       // because the Java constructor must have run first.
       if (p0 != null) {
         JNIEnv.CopyArray (native_p0, p0);
