@@ -1261,9 +1261,9 @@ namespace Com.Lormedor.Impact.Android {
 			IntPtr native_p0 = JavaDictionary<string, global::Java.Lang.Object>.ToLocalJniHandle (p0);
 			bool __ret;
 			if (GetType () == ThresholdType)
-				__ret = JNIEnv.CallBooleanMethod (Handle, id_showImpact_Ljava_util_Map_, new JValue[]{new JValue (JavaObjectExtensions.ToInteroperableCollection (p0))});
+				__ret = JNIEnv.CallBooleanMethod (Handle, id_showImpact_Ljava_util_Map_, new JValue[]{new JValue (native_p0)});
 			else
-				__ret = JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, id_showImpact_Ljava_util_Map_, new JValue[]{new JValue (JavaObjectExtensions.ToInteroperableCollection (p0))});
+				__ret = JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, id_showImpact_Ljava_util_Map_, new JValue[]{new JValue (native_p0)});
 			JNIEnv.DeleteLocalRef (native_p0);
 			return __ret;
 		}

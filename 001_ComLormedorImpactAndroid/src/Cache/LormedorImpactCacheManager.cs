@@ -191,9 +191,9 @@ namespace Com.Lormedor.Impact.Android.Cache {
 			IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Lormedor.Impact.Android.Campaign.LormedorImpactCampaign>.ToLocalJniHandle (p0);
 			try {
 				JValue[] __args = new JValue [1];
-				// The argument passed to Java is an interoperable Java collection built from the
-				// managed list. A managed list cannot be handed to JNI directly.
-				__args [0] = new JValue ((IJavaObject) global::Java.Interop.JavaObjectExtensions.ToInteroperableCollection<global::Com.Lormedor.Impact.Android.Campaign.LormedorImpactCampaign> (p0));
+				// The argument passed to Java is the Java list built from the managed list above. A
+				// managed list cannot be handed to JNI directly.
+				__args [0] = new JValue (native_p0);
 				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod  (Handle, id_initCache_Ljava_util_ArrayList_, __args);
 				else
@@ -315,7 +315,7 @@ namespace Com.Lormedor.Impact.Android.Cache {
 			IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Lormedor.Impact.Android.Campaign.LormedorImpactCampaign>.ToLocalJniHandle (p0);
 			try {
 				JValue[] __args = new JValue [1];
-				__args [0] = new JValue ((IJavaObject) global::Java.Interop.JavaObjectExtensions.ToInteroperableCollection<global::Com.Lormedor.Impact.Android.Campaign.LormedorImpactCampaign> (p0));
+				__args [0] = new JValue (native_p0);
 				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod  (Handle, id_updateCache_Ljava_util_ArrayList_, __args);
 				else

@@ -220,9 +220,8 @@ namespace Com.Lormedor.Impact.Android.Webapp {
 			// it as not yet resolved.
 			if (id_gaInstrumentationVideoAbort_Lcom_lormedor_impact_android_campaign_LormedorImpactCampaign_Ljava_util_Map_ == IntPtr.Zero)
 				id_gaInstrumentationVideoAbort_Lcom_lormedor_impact_android_campaign_LormedorImpactCampaign_Ljava_util_Map_ = JNIEnv.GetStaticMethodID (class_ref, "gaInstrumentationVideoAbort", "(Lcom/lormedor/impact/android/campaign/LormedorImpactCampaign;Ljava/util/Map;)V");
-			// The map is converted to a local JNI handle before the static call. The call itself
-			// is given a separate interoperable collection made from the same dictionary.
-			IntPtr native_p1 = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.ToLocalJniHandle (p1);JNIEnv.CallStaticVoidMethod  (class_ref, id_gaInstrumentationVideoAbort_Lcom_lormedor_impact_android_campaign_LormedorImpactCampaign_Ljava_util_Map_, new JValue (p0), new JValue (global::Java.Interop.JavaObjectExtensions.ToInteroperableCollection<string, global::Java.Lang.Object> (p1)));
+			// The map is converted to a local JNI handle, which the static call is given.
+			IntPtr native_p1 = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.ToLocalJniHandle (p1);JNIEnv.CallStaticVoidMethod  (class_ref, id_gaInstrumentationVideoAbort_Lcom_lormedor_impact_android_campaign_LormedorImpactCampaign_Ljava_util_Map_, new JValue (p0), new JValue (native_p1));
 			// A local handle exists only when a dictionary was given, so it is freed only in that
 			// case.
 			if (p1 != null)
@@ -238,7 +237,7 @@ namespace Com.Lormedor.Impact.Android.Webapp {
 			if (id_gaInstrumentationVideoCaching_Lcom_lormedor_impact_android_campaign_LormedorImpactCampaign_Ljava_util_Map_ == IntPtr.Zero)
 				id_gaInstrumentationVideoCaching_Lcom_lormedor_impact_android_campaign_LormedorImpactCampaign_Ljava_util_Map_ = JNIEnv.GetStaticMethodID (class_ref, "gaInstrumentationVideoCaching", "(Lcom/lormedor/impact/android/campaign/LormedorImpactCampaign;Ljava/util/Map;)V");
 			// Same conversion and call pattern as the abort report, aimed at the caching method.
-			IntPtr native_p1 = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.ToLocalJniHandle (p1);JNIEnv.CallStaticVoidMethod  (class_ref, id_gaInstrumentationVideoCaching_Lcom_lormedor_impact_android_campaign_LormedorImpactCampaign_Ljava_util_Map_, new JValue (p0), new JValue (global::Java.Interop.JavaObjectExtensions.ToInteroperableCollection<string, global::Java.Lang.Object> (p1)));
+			IntPtr native_p1 = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.ToLocalJniHandle (p1);JNIEnv.CallStaticVoidMethod  (class_ref, id_gaInstrumentationVideoCaching_Lcom_lormedor_impact_android_campaign_LormedorImpactCampaign_Ljava_util_Map_, new JValue (p0), new JValue (native_p1));
 			if (p1 != null)
 				JNIEnv.DeleteLocalRef (native_p1);
 		}
@@ -252,7 +251,7 @@ namespace Com.Lormedor.Impact.Android.Webapp {
 			if (id_gaInstrumentationVideoError_Lcom_lormedor_impact_android_campaign_LormedorImpactCampaign_Ljava_util_Map_ == IntPtr.Zero)
 				id_gaInstrumentationVideoError_Lcom_lormedor_impact_android_campaign_LormedorImpactCampaign_Ljava_util_Map_ = JNIEnv.GetStaticMethodID (class_ref, "gaInstrumentationVideoError", "(Lcom/lormedor/impact/android/campaign/LormedorImpactCampaign;Ljava/util/Map;)V");
 			// Same conversion and call pattern as the abort report, aimed at the error method.
-			IntPtr native_p1 = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.ToLocalJniHandle (p1);JNIEnv.CallStaticVoidMethod  (class_ref, id_gaInstrumentationVideoError_Lcom_lormedor_impact_android_campaign_LormedorImpactCampaign_Ljava_util_Map_, new JValue (p0), new JValue (global::Java.Interop.JavaObjectExtensions.ToInteroperableCollection<string, global::Java.Lang.Object> (p1)));
+			IntPtr native_p1 = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.ToLocalJniHandle (p1);JNIEnv.CallStaticVoidMethod  (class_ref, id_gaInstrumentationVideoError_Lcom_lormedor_impact_android_campaign_LormedorImpactCampaign_Ljava_util_Map_, new JValue (p0), new JValue (native_p1));
 			if (p1 != null)
 				JNIEnv.DeleteLocalRef (native_p1);
 		}
@@ -266,7 +265,7 @@ namespace Com.Lormedor.Impact.Android.Webapp {
 			if (id_gaInstrumentationVideoPlay_Lcom_lormedor_impact_android_campaign_LormedorImpactCampaign_Ljava_util_Map_ == IntPtr.Zero)
 				id_gaInstrumentationVideoPlay_Lcom_lormedor_impact_android_campaign_LormedorImpactCampaign_Ljava_util_Map_ = JNIEnv.GetStaticMethodID (class_ref, "gaInstrumentationVideoPlay", "(Lcom/lormedor/impact/android/campaign/LormedorImpactCampaign;Ljava/util/Map;)V");
 			// Same conversion and call pattern as the abort report, aimed at the play method.
-			IntPtr native_p1 = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.ToLocalJniHandle (p1);JNIEnv.CallStaticVoidMethod  (class_ref, id_gaInstrumentationVideoPlay_Lcom_lormedor_impact_android_campaign_LormedorImpactCampaign_Ljava_util_Map_, new JValue (p0), new JValue (global::Java.Interop.JavaObjectExtensions.ToInteroperableCollection<string, global::Java.Lang.Object> (p1)));
+			IntPtr native_p1 = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.ToLocalJniHandle (p1);JNIEnv.CallStaticVoidMethod  (class_ref, id_gaInstrumentationVideoPlay_Lcom_lormedor_impact_android_campaign_LormedorImpactCampaign_Ljava_util_Map_, new JValue (p0), new JValue (native_p1));
 			if (p1 != null)
 				JNIEnv.DeleteLocalRef (native_p1);
 		}
