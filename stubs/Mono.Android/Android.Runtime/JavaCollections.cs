@@ -12,12 +12,6 @@ namespace Android.Runtime {
 
 		public JavaList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
-		public JavaList (IEnumerable<T> items) : base (JniRuntime.NewRef (new java.util.ArrayList ()), JniHandleOwnership.TransferLocalRef)
-		{
-			foreach (var item in items)
-				Add (item);
-		}
-
 		java.util.List Java => (java.util.List) JniRuntime.Deref (Handle);
 
 		public static IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
@@ -138,12 +132,6 @@ namespace Android.Runtime {
 	public class JavaDictionary<K, V> : JavaDictionary, IDictionary<K, V> {
 
 		public JavaDictionary (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
-
-		public JavaDictionary (IDictionary<K, V> items) : base (JniRuntime.NewRef (new java.util.HashMap ()), JniHandleOwnership.TransferLocalRef)
-		{
-			foreach (var pair in items)
-				Add (pair.Key, pair.Value);
-		}
 
 		public static new IDictionary<K, V> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 		{

@@ -1,5 +1,5 @@
-// Stand-in for Mono.Android's Java.Interop helpers that the bindings call: EventHelper,
-// JavaObjectExtensions and TypeManager.
+// Stand-in for Mono.Android's Java.Interop helpers that the bindings call: EventHelper and
+// TypeManager.
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
@@ -39,19 +39,6 @@ namespace Java.Interop {
 				implementor = null;
 				impl.Dispose ();
 			}
-		}
-	}
-
-	public static class JavaObjectExtensions {
-
-		public static JavaList<T> ToInteroperableCollection<T> (this IList<T> instance)
-		{
-			return instance == null ? null : instance as JavaList<T> ?? new JavaList<T> (instance);
-		}
-
-		public static JavaDictionary<K, V> ToInteroperableCollection<K, V> (this IDictionary<K, V> instance)
-		{
-			return instance == null ? null : instance as JavaDictionary<K, V> ?? new JavaDictionary<K, V> (instance);
 		}
 	}
 
